@@ -49,4 +49,13 @@ namespace TCP_CLIENT_VB2010.My {
             }
         }
     }
+    
+    internal static class MySettingsProperty {
+        
+        internal static MySettings Settings {
+            get {
+                return MySettings.Default;
+            }
+        }
+    }
 }
